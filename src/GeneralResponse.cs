@@ -6,6 +6,7 @@ namespace EVLALIN.Services.MSB.RESTService
     /// GeneralResponse.
     /// </summary>
     [DataContract]
+    [KnownType(typeof(DetailedResponse))]
     public class GeneralResponse
     {
         #region Public Data Members

@@ -64,6 +64,7 @@ namespace EVLALIN.Services.MSB.RESTService
             this.City = obj.City;
             this.Email = obj.Email;
             this.EnabledFlag = obj.EnabledFlag;
+            this.Extension = obj.Extension;
             this.Fax = obj.Fax;
             this.FirstName = obj.FirstName;
             this.LanguageId = obj.LanguageId;
@@ -78,6 +79,7 @@ namespace EVLALIN.Services.MSB.RESTService
             this.UserRegionIdSpecified = obj.UserRegionIdSpecified;
             this.UserRoleId = obj.UserRoleId;
             this.Zip = obj.Zip;
+            this.AgencyId = obj.AgencyId;
 
         }
 
