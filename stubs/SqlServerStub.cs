@@ -298,25 +298,11 @@ namespace Stubs
                 case BigVarChar:
                 case NVarChar:
                     {
-                        int maxLength = BitConverter.ToUInt16(m, pos); pos += 2 + 5;   // max length, collation
-                        MemoryStream bytes = new MemoryStream();
-                        if (maxLength == 0xFFFF)                    // (MAX): PLP chunks
-                        {
-                            long total = BitConverter.ToInt64(m, pos); pos += 8;
-                            if (total == -1) return null;
-                            for (int n = BitConverter.ToInt32(m, pos); n != 0; n = BitConverter.ToInt32(m, pos))
-                            {
-                                bytes.Write(m, pos + 4, n); pos += 4 + n;
-                            }
-                            pos += 4;
-                        }
-                        else
-                        {
-                            int length = BitConverter.ToUInt16(m, pos); pos += 2;
-                            if (length == 0xFFFF) return null;
-                            bytes.Write(m, pos, length); pos += length;
-                        }
-                        byte[] b = bytes.ToArray();
+                        pos += 2 + 5;                               // max length, collation
+                        int length = BitConverter.ToUInt16(m, pos); pos += 2;
+                        if (length == 0xFFFF) return null;
+                        byte[] b = new byte[length];
+                        Array.Copy(m, pos, b, 0, length); pos += length;
                         return type == NVarChar ? Encoding.Unicode.GetString(b) : Ansi.GetString(b);
                     }
                 case IntN:
@@ -326,11 +312,9 @@ namespace Stubs
                         int length = m[pos++];
                         return length == 0 ? null : Fixed(type == BitN ? (byte)0x32 : (byte)0, length, m, ref pos);
                     }
-                case 0x30: return Fixed(type, 1, m, ref pos);       // TINYINT
                 case 0x32: return Fixed(type, 1, m, ref pos);       // BIT
                 case 0x34: return Fixed(type, 2, m, ref pos);       // SMALLINT
                 case 0x38: return Fixed(type, 4, m, ref pos);       // INT
-                case 0x7F: return Fixed(type, 8, m, ref pos);       // BIGINT
                 default:
                     throw new TdsError(206, "Parameter type 0x" + type.ToString("X2") + " is not supported by this stand-in.");
             }
