@@ -351,10 +351,9 @@ namespace EVLALIN.Services.MSB.RESTService
             }
 
             // Open throws InvalidOperationException if the connection is already open, so the
-            // connection must be closed on entry.
+            // connection must be closed on entry. Closing the returned reader closes it again.
             this.Open();
-            SqlDataReader dataReader = command.ExecuteReader();
-            this.Close();
+            SqlDataReader dataReader = command.ExecuteReader(CommandBehavior.CloseConnection);
             return dataReader;
         }
 
@@ -385,11 +384,13 @@ namespace EVLALIN.Services.MSB.RESTService
                 {
                     this.Command.Parameters.Add(par);
                 }
-                dataReader = this.Command.ExecuteReader();
-                dataReader.Close();
+                // Closing the returned reader closes the connection.
+                dataReader = this.Command.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch (Exception)
-            { }
+            {
+                throw;
+            }
             finally { }
             return dataReader;
         }
@@ -408,11 +409,17 @@ namespace EVLALIN.Services.MSB.RESTService
             {
                 resultSet.Locale = this.Culture;
                 this.Open();
-                SqlDataReader dataReader = command.ExecuteReader();
-                // The table name SP_QUERY_RESULTS is the one Utility.GetDataRow looks up. Both
-                // names must stay the same.
-                resultSet.Load(dataReader, LoadOption.PreserveChanges, "SP_QUERY_RESULTS");
-                this.Close();
+                try
+                {
+                    SqlDataReader dataReader = command.ExecuteReader();
+                    // The table name SP_QUERY_RESULTS is the one Utility.GetDataRow looks up. Both
+                    // names must stay the same.
+                    resultSet.Load(dataReader, LoadOption.PreserveChanges, "SP_QUERY_RESULTS");
+                }
+                finally
+                {
+                    this.Close();
+                }
                 return resultSet;
             }
         }
@@ -502,6 +509,7 @@ namespace EVLALIN.Services.MSB.RESTService
                 }
                 finally
                 {
+                    this.Close();
                 }
                 return resultSet;
             }
