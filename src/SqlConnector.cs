@@ -480,8 +480,9 @@ namespace EVLALIN.Services.MSB.RESTService
                                         resultSet.Tables.Add("SP_ERROR_MESSAGES");
                                     }
                                     resultSet.Tables["SP_ERROR_MESSAGES"].Columns.Add(par.ParameterName);
-                                    resultSet.Tables["SP_ERROR_MESSAGES"].Rows.Add(par.Value);
-                                    resultSet.Tables["SP_ERROR_MESSAGES"].Rows[0].ItemArray = new object[] { par.Value };
+                                    if (resultSet.Tables["SP_ERROR_MESSAGES"].Rows.Count == 0)
+                                        resultSet.Tables["SP_ERROR_MESSAGES"].Rows.Add(new object[] { });
+                                    resultSet.Tables["SP_ERROR_MESSAGES"].Rows[0][par.ParameterName] = par.Value;
                                 }
                                 else
                                 {
@@ -525,9 +526,9 @@ namespace EVLALIN.Services.MSB.RESTService
             {
                 throw new ArgumentNullException("parameters");
             }
-            // The valid index runs from 1 to Count-1, and the element read is index-1. With 4
-            // parameters, index 1 to 3 reads parameters[0] to parameters[2].
-            if (index < 1 || (index > parameters.Count - 1))
+            // The valid index runs from 1 to Count, and the element read is index-1. With 4
+            // parameters, index 1 to 4 reads parameters[0] to parameters[3].
+            if (index < 1 || (index > parameters.Count))
             {
                 throw new ArgumentOutOfRangeException("index");
             }
@@ -537,8 +538,9 @@ namespace EVLALIN.Services.MSB.RESTService
             // SP_QUERY_RESULTS, so myData must already contain that table.
             myData.Tables.Add();
             myData.Tables["SP_QUERY_RESULTS"].Columns.Add(parameters[index - 1].ParameterName);
-            myData.Tables["SP_QUERY_RESULTS"].Rows.Add(parameters[index - 1].Value);
-            myData.Tables["SP_QUERY_RESULTS"].Rows[0].ItemArray = new object[] { parameters[index - 1].Value };
+            if (myData.Tables["SP_QUERY_RESULTS"].Rows.Count == 0)
+                myData.Tables["SP_QUERY_RESULTS"].Rows.Add(new object[] { });
+            myData.Tables["SP_QUERY_RESULTS"].Rows[0][parameters[index - 1].ParameterName] = parameters[index - 1].Value;
             return myData;
         }
         #endregion

@@ -41,7 +41,7 @@ namespace Security.Tests
         }
 
         [Fact]
-        public void GetDataSetWithOutputsClosesItsConnection()
+        public void GetDataSetWithOutputsClosesItsConnectionAndAddToDataSetFillsTheNewColumn()
         {
             StandIns.Import("dataset1\tAGENT\tPia\tRoss\tRusk\t100\tY");
             using (SqlConnector connector = Connect())
@@ -49,7 +49,12 @@ namespace Security.Tests
                 connector.GetDataSet(UserId(connector, "dataset1"), "GetBELRALIOUser", new Hashtable());
                 DataSet data = connector.GetDataSet(UserId(connector, "dataset1"), "GetBELRALIOUser", new Hashtable());
 
-                Assert.Equal("DATASET1", data.Tables["SP_QUERY_RESULTS"].Rows[0]["BELRALIOUserId"]);
+                connector.AddToDataSet(data, new[] { new SqlParameter("@First", "a"), new SqlParameter("@Last", "z") }, 2);
+
+                DataTable results = data.Tables["SP_QUERY_RESULTS"];
+                Assert.Equal(1, results.Rows.Count);
+                Assert.Equal("DATASET1", results.Rows[0]["BELRALIOUserId"]);
+                Assert.Equal("z", results.Rows[0]["@Last"]);
             }
         }
     }
