@@ -141,8 +141,8 @@ namespace EVLALIN.Services.MSB.RESTService
             if (this.Disposed)
             {
                 throw new ObjectDisposedException(
-                    "The {0} object has been disposed already.",
-                    this.GetType().Name);
+                    this.GetType().Name,
+                    string.Format(CultureInfo.CurrentCulture, "The {0} object has been disposed already.", this.GetType().Name));
             }
         }
         #endregion
