@@ -132,7 +132,7 @@ namespace EVLALIN.Services.MSB.RESTService
             }
             set
             {
-                _city = value.ToUpper().Trim();
+                _city = value?.ToUpper().Trim();
             }
         }
 
@@ -210,7 +210,7 @@ namespace EVLALIN.Services.MSB.RESTService
             }
             set
             {
-                _firstname = value.ToUpper().Trim();
+                _firstname = value?.ToUpper().Trim();
             }
         }
 
@@ -245,7 +245,7 @@ namespace EVLALIN.Services.MSB.RESTService
             }
             set
             {
-                _lastname = value.ToUpper().Trim();
+                _lastname = value?.ToUpper().Trim();
             }
         }
 
@@ -295,7 +295,7 @@ namespace EVLALIN.Services.MSB.RESTService
             }
             set
             {
-                _txfbusername = value.ToUpper().Trim();
+                _txfbusername = value?.ToUpper().Trim();
             }
         }
 

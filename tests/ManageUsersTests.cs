@@ -56,6 +56,18 @@ namespace Security.Tests
         }
 
         [Fact]
+        public void LoadCopiesAUserWithoutNamesOrCity()
+        {
+            BELRALIOUser copy = new BELRALIOUser();
+
+            copy.Load(new BELRALIOUser() { BELRALIOUserName = "copy1", AgencyId = 100 });
+
+            Assert.Equal("COPY1", copy.BELRALIOUserName);
+            Assert.Null(copy.City);
+            Assert.Null(copy.FirstName);
+        }
+
+        [Fact]
         public void SaveRCTUserPushesTheDatabaseUserAndKeepsItsRCTId()
         {
             DataConnector.SaveUserToDatabase(new BELRALIOUser(new[] { "push1", "AGENT", "Len", "Orr", "Marfa", "100", "Y" }));
