@@ -53,6 +53,9 @@ namespace Security.Tests
             Assert.Equal("ADMIN", response.Role);
             Assert.Equal("100", response.AgencyId);
             Assert.Equal(manageUsers.GetBELRALIOUser("rct1").RCTUserId, response.RCTUserId);
+
+            DataConnector.SaveUserToRCT(new RCTUser() { Login = "BEL_RCT2", UserRoleId = "AGENT", Extension = "42" });
+            Assert.Equal("42", manageUsers.GetRCTUser("rct2").Extension);
         }
 
         [Fact]
