@@ -66,7 +66,6 @@ namespace EVLALIN.Services.MSB.RESTService
                 FirstName = obj.FirstName,
                 Language = obj.LanguageId.ToString(),
                 LastName = obj.LastName,
-                Password = obj.Password,
                 Phone = obj.Phone,
                 RCTUserId = obj.UserId.ToString(),
                 RCTUserLogin = obj.Login,
