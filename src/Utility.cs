@@ -94,6 +94,11 @@ namespace EVLALIN.Services.MSB.RESTService
             while (!stream.EndOfStream)
             {
                 strArr = stream.ReadLine().Split(new char[] { '\t' });
+                if (strArr.Length < 7)
+                {
+                    result.AppendLine("Invalid Input.");
+                    continue;
+                }
                 tuser = new BELRALIOUser(strArr);
                 ruser = new RCTUser(tuser);
                 try
@@ -103,9 +108,9 @@ namespace EVLALIN.Services.MSB.RESTService
                         tuser.UserId = ruser.UserId;
                     result.AppendLine(DataConnector.SaveUserToDatabase(tuser) + ": " + tuser.Action.ToString());
                 }
-                catch
+                catch (Exception exp)
                 {
-                    result.AppendLine(tuser.BELRALIOUserName + ": Fail");
+                    result.AppendLine(tuser.BELRALIOUserName + ": Fail.  " + exp.Message);
                 }
             }
             tuser = null; ruser = null;

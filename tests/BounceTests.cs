@@ -105,5 +105,16 @@ namespace Security.Tests
 
             Assert.Equal("File is not a supported format.", error.Message);
         }
+
+        [Fact]
+        public void SaveUserFromAStreamReportsShortAndBlankLinesAndGoesOn()
+        {
+            StreamReader file = new StreamReader(new MemoryStream(Encoding.ASCII.GetBytes(
+                "UserId\tRole\tFirstName\tLastName\tCity\tAgencyId\tEnabled\nstream2\tAGENT\tIda\n\nstream3\tAGENT\tJo\tKay\tEnnis\t100\tY\n")));
+
+            string log = Utility.SaveUser(file).ToString();
+
+            Assert.Equal("Invalid Input.\r\nInvalid Input.\r\nSTREAM3: CREATE\r\n", log.Replace(Environment.NewLine, "\r\n"));
+        }
     }
 }
