@@ -40,8 +40,9 @@ namespace EVLALIN.Services.MSB.RESTService
                 return result;
             }
 
-            // Element 0 is the header and is skipped. A line with fewer than 7 tab fields is
-            // reported and skipped, and one failing user does not stop the rest.
+            // Element 0 is the header and is skipped. A line with fewer than 7 tab fields, or with
+            // a role or agency that can't be read, is reported and skipped, and one failing user
+            // does not stop the rest.
             for (int i = 1; i < strArrParam.Length; i++)
             {
                 strArr = strArrParam[i].Split(new char[] { '\t' });
@@ -50,7 +51,15 @@ namespace EVLALIN.Services.MSB.RESTService
                     result.AppendLine("Invalid Input.");
                     continue;
                 }
-                tuser = new BELRALIOUser(strArr);
+                try
+                {
+                    tuser = new BELRALIOUser(strArr);
+                }
+                catch (Exception exp)
+                {
+                    result.AppendLine("Invalid Input.  " + exp.Message);
+                    continue;
+                }
                 ruser = new RCTUser(tuser);
                 try
                 {
@@ -99,7 +108,15 @@ namespace EVLALIN.Services.MSB.RESTService
                     result.AppendLine("Invalid Input.");
                     continue;
                 }
-                tuser = new BELRALIOUser(strArr);
+                try
+                {
+                    tuser = new BELRALIOUser(strArr);
+                }
+                catch (Exception exp)
+                {
+                    result.AppendLine("Invalid Input.  " + exp.Message);
+                    continue;
+                }
                 ruser = new RCTUser(tuser);
                 try
                 {

@@ -86,12 +86,14 @@ namespace Security.Tests
         [Fact]
         public void SaveUserSkipsTheHeaderAndShortLinesAndGoesOnPastAFailure()
         {
-            string log = StandIns.Import("skip1\tAGENT\tFay\tHu", "fail1\tAGENT\tGus\tIves\tEnnis\t999\tY", "after1\tAGENT\tHal\tJo\tEnnis\t100\tY");
+            string log = StandIns.Import("skip1\tAGENT\tFay\tHu", "fail1\tAGENT\tGus\tIves\tEnnis\t999\tY", "role1\tAGENTT\tIra\tLum\tEnnis\t100\tY", "after1\tAGENT\tHal\tJo\tEnnis\t100\tY");
 
             string[] lines = log.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
             Assert.Equal("Invalid Input.", lines[0]);
             Assert.StartsWith("GUS IVES (FAIL1): Fail.  ", lines[1]);
             Assert.Contains("agency 999", lines[1]);
+            Assert.StartsWith("Invalid Input.  ", lines[lines.Length - 2]);
+            Assert.Contains("AGENTT", lines[lines.Length - 2]);
             Assert.Equal("HAL JO (AFTER1): CREATE", lines[lines.Length - 1]);
             Assert.Equal("Success", new Bounce().GetBELRALIOUser(new UserRequest("after1")).Status);
         }
@@ -110,11 +112,11 @@ namespace Security.Tests
         public void SaveUserFromAStreamReportsShortAndBlankLinesAndGoesOn()
         {
             StreamReader file = new StreamReader(new MemoryStream(Encoding.ASCII.GetBytes(
-                "UserId\tRole\tFirstName\tLastName\tCity\tAgencyId\tEnabled\nstream2\tAGENT\tIda\n\nstream3\tAGENT\tJo\tKay\tEnnis\t100\tY\n")));
+                "UserId\tRole\tFirstName\tLastName\tCity\tAgencyId\tEnabled\nstream2\tAGENT\tIda\n\nstream4\tAGENT\tJo\tKay\tEnnis\tten\tY\nstream3\tAGENT\tJo\tKay\tEnnis\t100\tY\n")));
 
             string log = Utility.SaveUser(file).ToString();
 
-            Assert.Equal("Invalid Input.\r\nInvalid Input.\r\nSTREAM3: CREATE\r\n", log.Replace(Environment.NewLine, "\r\n"));
+            Assert.Equal("Invalid Input.\r\nInvalid Input.\r\nInvalid Input.  Input string was not in a correct format.\r\nSTREAM3: CREATE\r\n", log.Replace(Environment.NewLine, "\r\n"));
         }
     }
 }
