@@ -6,7 +6,7 @@ namespace EVLALIN.Services.MSB.RESTService
     public class Bounce : IBounce
     {
 
-        #region IReydService Members
+        #region IBounce Members
 
         /// <summary>
         /// Main Entry point for the services.
