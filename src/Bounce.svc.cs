@@ -21,9 +21,8 @@ namespace EVLALIN.Services.MSB.RESTService
 
             try
             {
-                BELRALIOUser[] users;
                 int agencyId = Int32.Parse(request.Input);
-                users = DataConnector.GetAgentsFromDatabase(agencyId);
+                BELRALIOUser[] users = DataConnector.GetAgentsFromDatabase(agencyId);
 
                 if (users == null || users.Length == 0)
                 {
@@ -32,9 +31,9 @@ namespace EVLALIN.Services.MSB.RESTService
                     return response;
                 }
 
-                foreach (BELRALIOUser i in users)
+                foreach (BELRALIOUser agent in users)
                 {
-                    UserResponse user = (UserResponse)i;
+                    UserResponse user = (UserResponse)agent;
                     user.Status = "Success";
                     response.Users.Add(user);
                 }
@@ -65,12 +64,10 @@ namespace EVLALIN.Services.MSB.RESTService
             MSBLogger.Local.VerboseMessage("[Enter] GetBELRALIOUser: " + request.UserId);
 
             UserResponse response = new UserResponse();
-            BELRALIOUser user = null;
 
             try
             {
-                user = DataConnector.GetUserFromDatabase(request.UserId);
-                response = (UserResponse)user;
+                response = (UserResponse)DataConnector.GetUserFromDatabase(request.UserId);
                 response.Status = "Success";
             }
             catch (Exception exception)
