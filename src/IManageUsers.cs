@@ -2,8 +2,6 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.ServiceModel.Web;
-using Configurationmgr = System.Configuration.ConfigurationManager;
-using SqlClient = System.Data.SqlClient;
 namespace EVLALIN.Services.MSB.RESTService
 {
     /// <summary>
