@@ -4,8 +4,7 @@ namespace EVLALIN.Services.MSB.RESTService {
     [ServiceContract]
     public interface IBounce {
         [OperationContract]
-        UsersResponse
-        GetAgentList(GeneralRequest request);
+        UsersResponse GetAgentList(GeneralRequest request);
 
         [OperationContract]
         UserResponse GetBELRALIOUser(UserRequest request);
