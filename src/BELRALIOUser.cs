@@ -31,7 +31,7 @@ namespace EVLALIN.Services.MSB.RESTService
             this.LastName = parameters[3];
             this.City = parameters[4];
             this.AgencyId = Convert.ToInt32(parameters[5]);
-            this.Enabled = (parameters[6].ToUpper().Trim() == "Y" ? true : false);
+            this.Enabled = parameters[6].ToUpper().Trim() == "Y";
         }
 
         public BELRALIOUser(DataRow row)
