@@ -27,7 +27,7 @@ namespace EVLALIN.Services.MSB.RESTService
         #endregion
 
         #region Import
-        public static System.Text.StringBuilder SaveUser(string[] strArrParam)
+        public static StringBuilder SaveUser(string[] strArrParam)
         {
             StringBuilder result = new StringBuilder();
             string[] strArr = null;
@@ -82,7 +82,7 @@ namespace EVLALIN.Services.MSB.RESTService
 
         }
 
-        public static System.Text.StringBuilder SaveUser(StreamReader stream)
+        public static StringBuilder SaveUser(StreamReader stream)
         {
             StringBuilder result = new StringBuilder();
             string[] strArr = null;
@@ -94,7 +94,7 @@ namespace EVLALIN.Services.MSB.RESTService
                 strArr = stream.ReadLine().Split(new char[] { '\t' });
                 // The header line must split into exactly 7 tab fields, or the whole import stops
                 // before any user is saved.
-                if (!(strArr.Length == 7))
+                if (strArr.Length != 7)
                     throw new Exception("File is not a supported format.");
 
 
