@@ -122,7 +122,7 @@ namespace EVLALIN.Services.MSB.RESTService
             this.State = obj.State;
             this.UserId = obj.UserId;
             this.UserRegionId = obj.UserRegionId;
-            this.UserRoleId = obj.UserRoleId.ToString();
+            this.UserRoleId = obj.UserRoleId;
             this.Zip = obj.Zip;
             this.LanguageIdSpecified = obj.LanguageIdSpecified;
             this.UserRegionIdSpecified = obj.UserRegionIdSpecified;
