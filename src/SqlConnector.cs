@@ -127,7 +127,7 @@ namespace EVLALIN.Services.MSB.RESTService
             }
             catch (Exception exp)
             {
-                EventLog.WriteEntry("Object Dispose Exception", exp.Message.ToString() + "  " + exp.StackTrace.ToString(), EventLogEntryType.Warning);
+                EventLog.WriteEntry("Object Dispose Exception", exp.Message + "  " + exp.StackTrace, EventLogEntryType.Warning);
                 throw;
             }
         }
@@ -391,7 +391,6 @@ namespace EVLALIN.Services.MSB.RESTService
             {
                 throw;
             }
-            finally { }
             return dataReader;
         }
         #endregion
@@ -559,11 +558,11 @@ namespace EVLALIN.Services.MSB.RESTService
         {
             if (value == null)
             {
-                throw new System.ArgumentNullException("value");
+                throw new ArgumentNullException("value");
             }
             // Only "Y" counts as true, after trimming and in either case. For example, " y " is
             // true, while "N", "Yes" and "" are false.
-            return value.Trim().ToUpper(System.Globalization.CultureInfo.CurrentCulture) == "Y";
+            return value.Trim().ToUpper(CultureInfo.CurrentCulture) == "Y";
         }
 
         public static string BooleanToString(bool value)
